@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using System.Reflection;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// The one demo scene, built from the project's components with their fields set as a scene file
+/// would set them. The example program and the tests both start from Build.
+/// </summary>
+public class DemoScene
+{
+    /// <summary>The fixed length of a frame; game time moves by nothing else.</summary>
+    public const float FrameTime = 0.1f;
+
+    public ToggleSubObject menu;
+    public medusaTypeControl medusa;
+    public ActivatePanelsOnClick infoButton;
+    public ToolbarToggle toolbarToggle;
+    public GameObject toolbar;
+    public URLOpener urlOpener;
+    public ClickAndDragPanel dragPanel;
+
+    public static DemoScene Build()
+    {
+        Host.Reset();
+        var scene = new DemoScene();
+
+        scene.menu = Add<ToggleSubObject>("Menu");
+        scene.menu.subObject = Child("SubMenu", scene.menu.transform, false);
+
+        scene.medusa = Add<medusaTypeControl>("MedusaTypes");
+        for (int i = 0; i < 3; i++)
+        {
+            scene.medusa.gameObjects.Add(Child("Medusa" + i, scene.medusa.transform, i != 1));
+        }
+
+        scene.infoButton = Add<ActivatePanelsOnClick>("InfoButton");
+        scene.infoButton.mainPanel = Child("MainPanel", null, false);
+        scene.infoButton.subPanel = Child("SubPanel", scene.infoButton.mainPanel.transform, false);
+
+        scene.toolbar = Child("Toolbar", null, false);
+        scene.toolbarToggle = Add<ToolbarToggle>("ToolbarController");
+        Set(scene.toolbarToggle, "toolbarObject", scene.toolbar);
+
+        scene.urlOpener = Add<URLOpener>("HelpLink");
+        scene.urlOpener.Url = "https://docs.example.org/manual";
+
+        scene.dragPanel = Add<ClickAndDragPanel>("DragPanel");
+        return scene;
+    }
+
+    /// <summary>A new object holding one component; the object wakes once its fields are set by the caller.</summary>
+    public static T Add<T>(string name, Transform parent = null) where T : Component
+    {
+        return Child(name, parent, true).AddComponent<T>();
+    }
+
+    public static GameObject Child(string name, Transform parent, bool active)
+    {
+        var go = new GameObject(name);
+        go.transform.SetParent(parent, false);
+        go.SetActive(active);
+        return go;
+    }
+
+    /// <summary>Sets a field, private [SerializeField] ones included, as the scene file does.</summary>
+    public static void Set(object target, string field, object value)
+    {
+        for (System.Type t = target.GetType(); t != null; t = t.BaseType)
+        {
+            FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
+            if (f != null)
+            {
+                f.SetValue(target, value);
+                return;
+            }
+        }
+        throw new System.MissingFieldException(target.GetType().Name, field);
+    }
+
+    public static T Get<T>(object target, string field)
+    {
+        return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
+    }
+
+    public void Frame() { Host.Step(FrameTime); }
+
+    public void Run(float seconds)
+    {
+        for (int i = 0, n = System.Math.Max(1, (int)System.Math.Round(seconds / FrameTime)); i < n; i++) Frame();
+    }
+
+    /// <summary>Presses key with the given modifiers held for one frame, then lets go of all.</summary>
+    public void Tap(KeyCode key, params KeyCode[] modifiers)
+    {
+        foreach (KeyCode m in modifiers) Host.PressKey(m);
+        Host.PressKey(key);
+        Frame();
+        Host.ReleaseKey(key);
+        foreach (KeyCode m in modifiers) Host.ReleaseKey(m);
+    }
+
+    /// <summary>Drags the panel from where the mouse is to the given point, as the EventSystem would.</summary>
+    public void Drag(Vector3 to)
+    {
+        var data = new PointerEventData();
+        dragPanel.OnPointerDown(data);
+        Host.MoveMouse(to);
+        dragPanel.OnDrag(data);
+        dragPanel.OnPointerUp(data);
+    }
+}

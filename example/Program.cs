@@ -1,0 +1,38 @@
+using System;
+using UnityEngine;
+using UnityEngine.EventSystems;
+
+/// <summary>
+/// Plays Unity's part: builds the demo scene, runs its frames and plays a short, fixed sequence of
+/// a player's input, printing what each script does.
+/// </summary>
+public static class Program
+{
+    public static void Main()
+    {
+        DemoScene scene = DemoScene.Build();
+        scene.Frame();
+        Console.WriteLine($"Toolbar shown at start: {scene.toolbar.activeSelf}");
+
+        scene.menu.Toggle();
+        Console.WriteLine($"Menu toggled: SubMenu active = {scene.menu.subObject.activeSelf}");
+
+        scene.medusa.ToggleMedusa();
+        Console.WriteLine("Medusa types toggled: " + string.Join(", ", scene.medusa.gameObjects.ConvertAll(g => g.name + "=" + g.activeSelf)));
+
+        scene.infoButton.gameObject.SendMessage("OnMouseDown");
+        Console.WriteLine($"Info button clicked: MainPanel = {scene.infoButton.mainPanel.activeSelf}, SubPanel = {scene.infoButton.subPanel.activeSelf}");
+
+        scene.Tap(KeyCode.D, KeyCode.LeftShift);
+        Console.WriteLine($"Shift+D: toolbar shown = {scene.toolbar.activeSelf}");
+        scene.Tap(KeyCode.D);
+        Console.WriteLine($"D alone: toolbar shown = {scene.toolbar.activeSelf}");
+
+        scene.urlOpener.Open();
+
+        scene.Drag(new Vector3(300, 200, 0));
+        Host.MoveMouse(new Vector3(50, 50, 0));
+        scene.dragPanel.OnDrag(new PointerEventData());
+        Console.WriteLine($"Panel dragged to {scene.dragPanel.transform.position}, stays there after release");
+    }
+}
