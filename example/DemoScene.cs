@@ -1,7 +1,8 @@
-using System.Collections.Generic;
 using System.Reflection;
+using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
+using UnityEngine.UI;
 
 /// <summary>
 /// The one demo scene, built from the project's components with their fields set as a scene file
@@ -19,6 +20,15 @@ public class DemoScene
     public GameObject toolbar;
     public URLOpener urlOpener;
     public ClickAndDragPanel dragPanel;
+
+    public Collider player;
+    public Collider wanderer;
+    public AreaTitleDisplay areaTitle;
+    public CanvasGroup areaTitleGroup;
+    public TextMeshProUGUI areaTitleText;
+    public ChatManager chat;
+    public TextMeshProUGUI chatText;
+    public TMPRandomPopup popup;
 
     public static DemoScene Build()
     {
@@ -46,6 +56,29 @@ public class DemoScene
         scene.urlOpener.Url = "https://docs.example.org/manual";
 
         scene.dragPanel = Add<ClickAndDragPanel>("DragPanel");
+
+        scene.player = Add<Collider>("Player");
+        scene.player.gameObject.tag = "Player";
+        scene.wanderer = Add<Collider>("Wanderer");
+        scene.wanderer.gameObject.tag = "NPC";
+
+        scene.areaTitleGroup = Add<CanvasGroup>("AreaTitle");
+        scene.areaTitleText = Add<TextMeshProUGUI>("AreaName", scene.areaTitleGroup.transform);
+        scene.areaTitle = Add<AreaTitleDisplay>("CavernEntrance");
+        Set(scene.areaTitle, "titleCanvasGroup", scene.areaTitleGroup);
+        Set(scene.areaTitle, "areaNameText", scene.areaTitleText);
+        Set(scene.areaTitle, "areaTitle", "Crystal Caverns");
+
+        scene.chatText = Add<TextMeshProUGUI>("ChatText");
+        scene.chat = Add<ChatManager>("Chat");
+        scene.chat.textObject = scene.chatText.gameObject;
+        scene.chat.scrollRect = Add<ScrollRect>("ChatScroll");
+        Set(scene.chat, "characterDelay", 0.2f);
+
+        scene.popup = Add<TMPRandomPopup>("Popup");
+        scene.popup.textParent = Child("PopupFrame", null, true);
+        scene.popup.myTMPObject = Add<TextMeshProUGUI>("PopupText");
+        scene.popup.myTextChoices = new[] { "Welcome, traveller!", "Mind the crystals.", "The caverns are cold tonight." };
         return scene;
     }
 

@@ -34,5 +34,16 @@ public static class Program
         Host.MoveMouse(new Vector3(50, 50, 0));
         scene.dragPanel.OnDrag(new PointerEventData());
         Console.WriteLine($"Panel dragged to {scene.dragPanel.transform.position}, stays there after release");
+
+        Console.WriteLine($"Popup says: {scene.popup.myTMPObject.text}");
+        scene.areaTitle.gameObject.SendMessage("OnTriggerEnter", scene.player);
+        scene.Run(1.5f);
+        Console.WriteLine($"Player entered the cavern: title '{scene.areaTitleText.text}' at alpha {scene.areaTitleGroup.alpha:F1}");
+        scene.Run(4f);
+        Console.WriteLine($"Four seconds later: alpha {scene.areaTitleGroup.alpha:F1}; popup frame gone = {scene.popup.textParent == null}");
+
+        scene.chat.AddMessage("Hello!");
+        scene.Run(1.5f);
+        Console.WriteLine($"Chat reads: {scene.chatText.text.TrimEnd()} (scrolled to {scene.chat.scrollRect.verticalNormalizedPosition})");
     }
 }
