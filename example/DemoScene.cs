@@ -30,6 +30,12 @@ public class DemoScene
     public TextMeshProUGUI chatText;
     public TMPRandomPopup popup;
 
+    public GameObject terrain;
+    public GameObject rock;
+    public SFB_DemoIceBall iceBall;
+    public SFB_DemoMushroomMonster mushroomMonster;
+    public SFB_SpiderDemo spider;
+
     public static DemoScene Build()
     {
         Host.Reset();
@@ -79,6 +85,25 @@ public class DemoScene
         scene.popup.textParent = Child("PopupFrame", null, true);
         scene.popup.myTMPObject = Add<TextMeshProUGUI>("PopupText");
         scene.popup.myTextChoices = new[] { "Welcome, traveller!", "Mind the crystals.", "The caverns are cold tonight." };
+
+        // Prefabs wait under an inactive holder, out of the running scene, as assets do.
+        Transform prefabs = Child("Prefabs", null, false).transform;
+        scene.terrain = Child("Terrain", null, true);
+        scene.rock = Child("Rock", null, true);
+        scene.iceBall = Add<SFB_DemoIceBall>("IceBall");
+        scene.iceBall.explodeParticle = Add<ParticleSystem>("IceExplosion", prefabs).gameObject;
+
+        scene.mushroomMonster = Add<SFB_DemoMushroomMonster>("MushroomMonster");
+        scene.mushroomMonster.transform.position = new Vector3(5, 0, 5);
+        scene.mushroomMonster.animator = scene.mushroomMonster.gameObject.AddComponent<Animator>();
+        scene.mushroomMonster.castSpot = Child("CastSpot", scene.mushroomMonster.transform, true).transform;
+        scene.mushroomMonster.castSpot.localPosition = new Vector3(0, 1.5f, 0.5f);
+        scene.mushroomMonster.castSpot.rotation = Quaternion.Euler(0, 90, 0);
+        scene.mushroomMonster.castPrefab = Add<ParticleSystem>("MagicCast", prefabs).gameObject;
+
+        scene.spider = Add<SFB_SpiderDemo>("Spider");
+        scene.spider.animator = scene.spider.gameObject.AddComponent<Animator>();
+        scene.spider.particle = Add<ParticleSystem>("WebCast", scene.spider.transform);
         return scene;
     }
 

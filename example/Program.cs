@@ -45,5 +45,20 @@ public static class Program
         scene.chat.AddMessage("Hello!");
         scene.Run(1.5f);
         Console.WriteLine($"Chat reads: {scene.chatText.text.TrimEnd()} (scrolled to {scene.chat.scrollRect.verticalNormalizedPosition})");
+
+        // The demo UI's sliders and buttons, and the physics engine's collisions.
+        scene.spider.UpdateLocomotion(0.8f);
+        scene.spider.UpdateTurning(-0.3f);
+        scene.spider.StartCast();
+        Console.WriteLine($"Spider: locomotion {scene.spider.animator.GetFloat("locomotion")}, turning {scene.spider.animator.GetFloat("turning")}, casting = {scene.spider.particle.isPlaying}");
+        scene.spider.StopCast();
+        scene.mushroomMonster.UpdateLocomotion(0.5f);
+        scene.mushroomMonster.CastMagic();
+        Console.WriteLine($"Mushroom monster casts at {GameObject.Find("MagicCast(Clone)").transform.position}");
+        scene.iceBall.gameObject.SendMessage("OnCollisionEnter", new Collision(scene.rock, new ContactPoint(new Vector3(1, 0, 1))));
+        scene.iceBall.gameObject.SendMessage("OnCollisionEnter", new Collision(scene.terrain, new ContactPoint(new Vector3(2, 0, 3))));
+        Console.WriteLine($"Ice ball hit the rock, then the terrain: ball gone = {scene.iceBall == null}, explosion at {GameObject.Find("IceExplosion(Clone)").transform.position}");
+        scene.Run(5f);
+        Console.WriteLine($"Five seconds later the effects are gone: {GameObject.Find("IceExplosion(Clone)") == null && GameObject.Find("MagicCast(Clone)") == null}");
     }
 }

@@ -1,0 +1,24 @@
+// Stand-in for Unity's Animator and ParticleSystem: the animator keeps its parameters, the
+// particle system whether it plays; drawing them is the renderer's work.
+using System.Collections.Generic;
+
+namespace UnityEngine
+{
+    public class Animator : Behaviour
+    {
+        readonly Dictionary<string, float> m_Floats = new Dictionary<string, float>();
+
+        public void SetFloat(string name, float value) { m_Floats[name] = value; }
+
+        public float GetFloat(string name) { return m_Floats.TryGetValue(name, out float value) ? value : 0f; }
+    }
+
+    public class ParticleSystem : Component
+    {
+        public bool isPlaying { get; private set; }
+
+        public void Play() { isPlaying = true; }
+
+        public void Stop() { isPlaying = false; }
+    }
+}
