@@ -1,4 +1,7 @@
+using System.Collections.Generic;
 using System.Reflection;
+using Atavism;
+using Enviro;
 using TMPro;
 using UnityEngine;
 using UnityEngine.EventSystems;
@@ -35,6 +38,15 @@ public class DemoScene
     public SFB_DemoIceBall iceBall;
     public SFB_DemoMushroomMonster mushroomMonster;
     public SFB_SpiderDemo spider;
+
+    public GameServer server;
+    public EnviroManager enviro;
+    public AtavismEnviroWeatherBridge weatherBridge;
+    public DayNightGlowIntensity glow;
+    public Light[] glowLights;
+    public CustomScript dialogue;
+    public TextMeshProUGUI dialogueText;
+    public TextMeshProUGUI questText;
 
     public static DemoScene Build()
     {
@@ -104,6 +116,29 @@ public class DemoScene
         scene.spider = Add<SFB_SpiderDemo>("Spider");
         scene.spider.animator = scene.spider.gameObject.AddComponent<Animator>();
         scene.spider.particle = Add<ParticleSystem>("WebCast", scene.spider.transform);
+
+        scene.server = Add<GameServer>("GameServer");
+        ClientAPI.Login("Aria");
+        scene.enviro = Add<EnviroManager>("Enviro");
+        scene.enviro.Environment.Settings.temperature = 12.5f;
+        foreach (string weather in new[] { "Clear Sky", "Cloudy", "Rain", "Storm", "Snow" })
+        {
+            scene.enviro.Weather.Settings.weatherTypes.Add(new EnviroWeatherType { name = weather });
+        }
+        scene.weatherBridge = Add<AtavismEnviroWeatherBridge>("WeatherBridge");
+
+        scene.glow = Add<DayNightGlowIntensity>("CrystalGlow");
+        scene.glowLights = new[] { Add<Light>("CrystalLight0", scene.glow.transform), Add<Light>("CrystalLight1", scene.glow.transform) };
+        Set(scene.glow, "sceneLights", scene.glowLights);
+        scene.glow.nightColor = new Color(0.2f, 0.8f, 1f);
+        scene.glow.nightIntensity = 2f;
+
+        scene.dialogueText = Add<TextMeshProUGUI>("DialogueText");
+        scene.dialogueText.text = "Welcome back, %PlayerName%!";
+        scene.questText = Add<TextMeshProUGUI>("QuestText");
+        scene.questText.text = "%PlayerName%, the crystals need %PlayerName%'s help.";
+        scene.dialogue = Add<CustomScript>("Dialogue");
+        Set(scene.dialogue, "m_List", new List<TextMeshProUGUI> { scene.questText });
         return scene;
     }
 

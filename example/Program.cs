@@ -60,5 +60,14 @@ public static class Program
         Console.WriteLine($"Ice ball hit the rock, then the terrain: ball gone = {scene.iceBall == null}, explosion at {GameObject.Find("IceExplosion(Clone)").transform.position}");
         scene.Run(5f);
         Console.WriteLine($"Five seconds later the effects are gone: {GameObject.Find("IceExplosion(Clone)") == null && GameObject.Find("MagicCast(Clone)") == null}");
+
+        // The game server and the sky: the weather changes, night falls, the temperature drops.
+        Console.WriteLine($"Dialogue: {scene.dialogueText.text} / {scene.questText.text}");
+        scene.server.SendWorldTime("Storm");
+        Console.WriteLine($"Enviro weather is now {scene.enviro.Weather.targetWeatherType.name}");
+        scene.enviro.isNight = true;
+        scene.enviro.Environment.Settings.temperature = -4f;
+        scene.Run(1f);
+        Console.WriteLine($"Night: crystal lights {scene.glowLights[0].color} at {scene.glowLights[0].intensity}; server hears temperature {scene.server.lastTemperature}");
     }
 }
