@@ -48,6 +48,13 @@ public class DemoScene
     public TextMeshProUGUI dialogueText;
     public TextMeshProUGUI questText;
 
+    public Camera mainCamera;
+    public Canvas vChipCanvas;
+    public VChipUIManager vChip;
+    public DetailedInfoUIManager detailedInfo;
+    public GameObject contextInfoPrefab;
+    public VChipObjectInfo pylon;
+
     public static DemoScene Build()
     {
         Host.Reset();
@@ -139,6 +146,40 @@ public class DemoScene
         scene.questText.text = "%PlayerName%, the crystals need %PlayerName%'s help.";
         scene.dialogue = Add<CustomScript>("Dialogue");
         Set(scene.dialogue, "m_List", new List<TextMeshProUGUI> { scene.questText });
+
+        scene.mainCamera = Add<Camera>("Main Camera");
+        scene.mainCamera.gameObject.tag = "MainCamera";
+        scene.mainCamera.transform.position = new Vector3(0, 1.7f, -10);
+        scene.player.transform.position = new Vector3(0, 0, -8);
+
+        // A screen-space overlay canvas, its pivot in the middle of the screen; V shows and hides it.
+        scene.vChipCanvas = Ui<Canvas>("VChipCanvas", null);
+        scene.vChipCanvas.transform.position = new Vector3(Screen.width / 2, Screen.height / 2, 0);
+        ToolbarToggle vChipToggle = Add<ToolbarToggle>("VChipToggle");
+        Set(vChipToggle, "mainKey", KeyCode.V);
+        Set(vChipToggle, "requireShift", false);
+        Set(vChipToggle, "toolbarObject", scene.vChipCanvas.gameObject);
+        Set(vChipToggle, "startEnabled", false);
+        scene.vChip = Add<VChipUIManager>("VChipUI");
+        scene.vChip.vChipCanvas = scene.vChipCanvas;
+
+        scene.detailedInfo = Add<DetailedInfoUIManager>("DetailedInfoUI");
+        scene.detailedInfo.detailedInfoPanel = Child("DetailedInfoPanel", scene.detailedInfo.transform, false);
+        scene.detailedInfo.detailedInfoText = Ui<TextMeshProUGUI>("DetailedInfoText", scene.detailedInfo.detailedInfoPanel.transform);
+
+        scene.contextInfoPrefab = Ui<Transform>("ContextInfo", prefabs).gameObject;
+        foreach (string text in new[] { "Title", "GeneralDescription", "DistanceText" })
+        {
+            Ui<TextMeshProUGUI>(text, scene.contextInfoPrefab.transform);
+        }
+        Ui<Transform>("VCContextHeader", Ui<Transform>("HeaderFrame", scene.contextInfoPrefab.transform).transform).gameObject.SetActive(false);
+
+        scene.pylon = Add<VChipObjectInfo>("CrystalPylon");
+        scene.pylon.transform.position = new Vector3(0, 0, 10);
+        scene.pylon.contextInfoPrefab = scene.contextInfoPrefab;
+        scene.pylon.basicInfo = "Crystal Pylon";
+        scene.pylon.generalDescription = "Channels the cavern's energy";
+        scene.pylon.detailedDescription = "Built by the first settlers; hums louder at night.";
         return scene;
     }
 
@@ -146,6 +187,14 @@ public class DemoScene
     public static T Add<T>(string name, Transform parent = null) where T : Component
     {
         return Child(name, parent, true).AddComponent<T>();
+    }
+
+    /// <summary>A UI object: its transform is a RectTransform, and it holds one component.</summary>
+    public static T Ui<T>(string name, Transform parent) where T : Component
+    {
+        GameObject go = Child(name, parent, true);
+        go.AddComponent<RectTransform>();
+        return go.GetComponent<T>() ?? go.AddComponent<T>();
     }
 
     public static GameObject Child(string name, Transform parent, bool active)

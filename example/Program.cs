@@ -8,6 +8,8 @@ using UnityEngine.EventSystems;
 /// </summary>
 public static class Program
 {
+    static string Text(Transform popup, string child) { return popup.Find(child).GetComponent<TMPro.TextMeshProUGUI>().text; }
+
     public static void Main()
     {
         DemoScene scene = DemoScene.Build();
@@ -69,5 +71,20 @@ public static class Program
         scene.enviro.Environment.Settings.temperature = -4f;
         scene.Run(1f);
         Console.WriteLine($"Night: crystal lights {scene.glowLights[0].color} at {scene.glowLights[0].intensity}; server hears temperature {scene.server.lastTemperature}");
+
+        // The player turns VChip on and walks up to the pylon.
+        scene.Tap(KeyCode.V);
+        Console.WriteLine($"VChip on: {scene.vChip.IsVChipActive}; pylon popup shown = {scene.pylon.contextInfoInstance.activeInHierarchy} (player far off)");
+        scene.player.transform.position = new Vector3(0, 0, 4);
+        scene.Frame();
+        Transform popup = scene.pylon.contextInfoInstance.transform;
+        Console.WriteLine($"Near the pylon: popup at {popup.localPosition} reads '{Text(popup, "Title")}', '{Text(popup, "GeneralDescription")}', {Text(popup, "DistanceText")}");
+        scene.player.transform.position = new Vector3(0, 0, 8);
+        scene.Frame();
+        Console.WriteLine($"Within reach: header shown = {popup.Find("HeaderFrame").Find("VCContextHeader").gameObject.activeSelf}");
+        scene.Tap(KeyCode.F);
+        Console.WriteLine($"F: detailed info '{scene.detailedInfo.detailedInfoText.text}' shown = {scene.detailedInfo.IsInfoDisplayed()}");
+        scene.Tap(KeyCode.F);
+        Console.WriteLine($"F again: shown = {scene.detailedInfo.IsInfoDisplayed()}");
     }
 }

@@ -234,7 +234,7 @@ public class VChipObjectInfo : MonoBehaviour
 
         if (contextInfoInstance == null)
         {
-            contextInfoInstance = Instantiate(contextInfoPrefab, VChipUIManager.Instance.vChipCanvas.transform);
+            GetContextInfoInstance();
         }
         UpdateContextInfoContent();
     }

@@ -90,3 +90,11 @@ namespace UnityEngine
         public TextAreaAttribute(int minLines, int maxLines) { }
     }
 }
+
+namespace UnityEngine.SceneManagement
+{
+    /// <summary>The scripts only name this namespace; loading scenes is the player's work.</summary>
+    public static class SceneManager
+    {
+    }
+}

@@ -1,5 +1,5 @@
-// Stand-in for Unity's UI components (Canvas, CanvasGroup, and UnityEngine.UI's ScrollRect): they
-// hold their values; nothing is laid out or drawn.
+// Stand-in for Unity's UI: Canvas, CanvasGroup, Sprite, RectTransformUtility and UnityEngine.UI's
+// ScrollRect. The components hold their values; nothing is laid out or drawn.
 namespace UnityEngine
 {
     public class Canvas : Behaviour
@@ -11,6 +11,23 @@ namespace UnityEngine
     public class CanvasGroup : Behaviour
     {
         public float alpha { get; set; } = 1f;
+    }
+
+    public class Sprite : Object
+    {
+    }
+
+    public static class RectTransformUtility
+    {
+        /// <summary>
+        /// The point relative to the rectangle's position, which for a screen-space overlay
+        /// canvas is its pivot in screen pixels.
+        /// </summary>
+        public static bool ScreenPointToLocalPointInRectangle(RectTransform rect, Vector2 screenPoint, Camera cam, out Vector2 localPoint)
+        {
+            localPoint = screenPoint - (Vector2)rect.position;
+            return true;
+        }
     }
 }
 
