@@ -55,6 +55,10 @@ public class DemoScene
     public GameObject contextInfoPrefab;
     public VChipObjectInfo pylon;
 
+    public SolarArrayController solarArray;
+    public GameObject exteriorPanel;
+    public GameObject interiorPanel;
+
     public static DemoScene Build()
     {
         Host.Reset();
@@ -167,12 +171,7 @@ public class DemoScene
         scene.detailedInfo.detailedInfoPanel = Child("DetailedInfoPanel", scene.detailedInfo.transform, false);
         scene.detailedInfo.detailedInfoText = Ui<TextMeshProUGUI>("DetailedInfoText", scene.detailedInfo.detailedInfoPanel.transform);
 
-        scene.contextInfoPrefab = Ui<Transform>("ContextInfo", prefabs).gameObject;
-        foreach (string text in new[] { "Title", "GeneralDescription", "DistanceText" })
-        {
-            Ui<TextMeshProUGUI>(text, scene.contextInfoPrefab.transform);
-        }
-        Ui<Transform>("VCContextHeader", Ui<Transform>("HeaderFrame", scene.contextInfoPrefab.transform).transform).gameObject.SetActive(false);
+        scene.contextInfoPrefab = ContextInfoPrefab("ContextInfo", prefabs);
 
         scene.pylon = Add<VChipObjectInfo>("CrystalPylon");
         scene.pylon.transform.position = new Vector3(0, 0, 10);
@@ -180,6 +179,27 @@ public class DemoScene
         scene.pylon.basicInfo = "Crystal Pylon";
         scene.pylon.generalDescription = "Channels the cavern's energy";
         scene.pylon.detailedDescription = "Built by the first settlers; hums louder at night.";
+
+        // The solar array's popup also holds its power bar and outage sign.
+        GameObject solarInfo = ContextInfoPrefab("SolarContextInfo", prefabs);
+        Ui<Image>("PowerBarFull", Ui<Image>("PowerBarEmpty", solarInfo.transform).transform);
+        Child("PowerOutage", solarInfo.transform, true);
+        VChipObjectInfo solarVChip = Add<VChipObjectInfo>("SolarArray");
+        solarVChip.transform.position = new Vector3(6, 0, 10);
+        solarVChip.contextInfoPrefab = solarInfo;
+        solarVChip.basicInfo = "Solar Array";
+        solarVChip.generalDescription = "Feeds the outpost's power cells";
+        scene.solarArray = solarVChip.gameObject.AddComponent<SolarArrayController>();
+        scene.solarArray.totalTime = 3f;
+        scene.exteriorPanel = Panel("ExteriorPanel", new Vector3(5, 1, 9), solarVChip.transform);
+        scene.interiorPanel = Panel("InteriorPanel", new Vector3(7, 1, 9), solarVChip.transform);
+        scene.solarArray.externalPanel = scene.exteriorPanel;
+        scene.solarArray.externalPanelCollider = scene.exteriorPanel.GetComponent<Collider>();
+        scene.solarArray.innerPanel = scene.interiorPanel;
+        scene.solarArray.innerPanelCollider = scene.interiorPanel.GetComponent<Collider>();
+        scene.solarArray.audioSource = solarVChip.gameObject.AddComponent<AudioSource>();
+        scene.solarArray.dischargedSound = new AudioClip { name = "CellDischarged" };
+        scene.solarArray.replacedSound = new AudioClip { name = "CellReplaced" };
         return scene;
     }
 
@@ -187,6 +207,35 @@ public class DemoScene
     public static T Add<T>(string name, Transform parent = null) where T : Component
     {
         return Child(name, parent, true).AddComponent<T>();
+    }
+
+    /// <summary>The popup with the children VChipObjectInfo looks up.</summary>
+    static GameObject ContextInfoPrefab(string name, Transform prefabs)
+    {
+        GameObject prefab = Ui<Transform>(name, prefabs).gameObject;
+        foreach (string text in new[] { "Title", "GeneralDescription", "DistanceText" })
+        {
+            Ui<TextMeshProUGUI>(text, prefab.transform);
+        }
+        Ui<Transform>("VCContextHeader", Ui<Transform>("HeaderFrame", prefab.transform).transform).gameObject.SetActive(false);
+        return prefab;
+    }
+
+    static GameObject Panel(string name, Vector3 position, Transform parent)
+    {
+        BoxCollider box = Add<BoxCollider>(name, parent);
+        box.transform.position = position;
+        box.size = new Vector3(1.5f, 1.5f, 0.2f);
+        box.gameObject.AddComponent<InteractiveObject>();
+        return box.gameObject;
+    }
+
+    /// <summary>Clicks on whatever lies under the given world point: the mouse moves there and the
+    /// host sends OnMouseUp to the clicked object.</summary>
+    public void Click(GameObject target, Vector3 at)
+    {
+        Host.MoveMouse(mainCamera.WorldToScreenPoint(at));
+        target.SendMessage("OnMouseUp");
     }
 
     /// <summary>A UI object: its transform is a RectTransform, and it holds one component.</summary>

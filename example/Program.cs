@@ -15,6 +15,7 @@ public static class Program
         DemoScene scene = DemoScene.Build();
         scene.Frame();
         Console.WriteLine($"Toolbar shown at start: {scene.toolbar.activeSelf}");
+        Console.WriteLine($"Solar array power bar at {scene.solarArray.powerBarFull.fillAmount:F2}");
 
         scene.menu.Toggle();
         Console.WriteLine($"Menu toggled: SubMenu active = {scene.menu.subObject.activeSelf}");
@@ -86,5 +87,18 @@ public static class Program
         Console.WriteLine($"F: detailed info '{scene.detailedInfo.detailedInfoText.text}' shown = {scene.detailedInfo.IsInfoDisplayed()}");
         scene.Tap(KeyCode.F);
         Console.WriteLine($"F again: shown = {scene.detailedInfo.IsInfoDisplayed()}");
+
+        // The solar array runs dry; the player opens the exterior panel, then swaps the cell inside.
+        SolarArrayController solar = scene.solarArray;
+        VChipObjectInfo solarInfo = solar.GetComponent<VChipObjectInfo>();
+        Console.WriteLine($"Its {solar.totalTime} s of charge ran out long ago: outage = {solar.powerOutage.activeSelf}, '{solarInfo.generalDescription}'");
+        scene.Click(solar.gameObject, scene.exteriorPanel.transform.position);
+        scene.Run(1.5f);
+        Console.WriteLine($"Interior panel shown = {scene.interiorPanel.activeSelf}: '{solarInfo.generalDescription}'");
+        scene.Click(solar.gameObject, scene.interiorPanel.transform.position);
+        scene.Run(3.5f);
+        Console.WriteLine($"'{solarInfo.generalDescription}'");
+        scene.Run(3f);
+        Console.WriteLine($"Reset: outage = {solar.powerOutage.activeSelf}, power bar at {solar.powerBarFull.fillAmount:F2}, '{solarInfo.generalDescription}'");
     }
 }

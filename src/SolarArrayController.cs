@@ -248,6 +248,7 @@ public class SolarArrayController : MonoBehaviour
             innerPanel.SetActive(true);
             Debug.Log("[SolarArray] Inner panel activated");
         }
+        if (innerPanelCollider != null) innerPanelCollider.enabled = true;
         
         Debug.Log("[SolarArray] External panel sequence completed");
     }

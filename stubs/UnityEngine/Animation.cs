@@ -1,5 +1,6 @@
-// Stand-in for Unity's Animator and ParticleSystem: the animator keeps its parameters, the
-// particle system whether it plays; drawing them is the renderer's work.
+// Stand-in for Unity's Animator, ParticleSystem, AudioSource and AudioClip: the animator keeps its
+// parameters, the particle system whether it plays; drawing them is the renderer's work, and the
+// sound device is a host, so a sound played is reported on the log.
 using System.Collections.Generic;
 
 namespace UnityEngine
@@ -20,5 +21,14 @@ namespace UnityEngine
         public void Play() { isPlaying = true; }
 
         public void Stop() { isPlaying = false; }
+    }
+
+    public class AudioClip : Object
+    {
+    }
+
+    public class AudioSource : Behaviour
+    {
+        public void PlayOneShot(AudioClip clip) { Debug.Log("PlayOneShot: " + clip.name); }
     }
 }

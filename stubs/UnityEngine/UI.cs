@@ -1,5 +1,5 @@
 // Stand-in for Unity's UI: Canvas, CanvasGroup, Sprite, RectTransformUtility and UnityEngine.UI's
-// ScrollRect. The components hold their values; nothing is laid out or drawn.
+// ScrollRect and Image. The components hold their values; nothing is laid out or drawn.
 namespace UnityEngine
 {
     public class Canvas : Behaviour
@@ -36,5 +36,10 @@ namespace UnityEngine.UI
     public class ScrollRect : MonoBehaviour
     {
         public float verticalNormalizedPosition { get; set; } = 1f;
+    }
+
+    public class Image : MonoBehaviour
+    {
+        public float fillAmount { get; set; } = 1f;
     }
 }
