@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// sees as unreferenced. Nothing in the project calls these methods, so without the attribute
     /// the stripper would delete them and the references they exist to create.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Preserve is repeated on every method because stripping works per member. Keeping the

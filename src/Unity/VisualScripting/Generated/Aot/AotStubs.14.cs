@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// without a JIT cannot create later. Removing a stub can leave the matching visual script node
     /// without native code in a player build even though it still works in the editor.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each type gets three stubs: existence check, equality and inequality. The method name

@@ -9,8 +9,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// types they name. Without the attributes the linker could treat the stubs as dead code and
 	/// drop them.
 	/// </summary>
-	[UnityEngine.Scripting.Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Named for ObjectFootstepSource, but the body only touches UnityEngine.Object, so the

@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// though nothing in the project calls them. The bodies matter only for the types and members
     /// they reference, not for the values they compute.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The equality operator is declared on UnityEngine.Object, so every _op_Equality stub

@@ -21,8 +21,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// the generic instantiations, and graphs using the operators would fail at runtime on
     /// platforms without a JIT.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The Preserve attribute on each stub keeps the code stripper from removing the method as

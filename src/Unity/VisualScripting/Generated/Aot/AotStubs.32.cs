@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// removing them, since nothing else in the build calls them. Without it the stubs, and the
     /// references they hold, would be dropped from the player.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Equality stub. The operator is declared on UnityEngine.Object, so the arguments are

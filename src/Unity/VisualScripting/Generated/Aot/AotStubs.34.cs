@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// invoker types written in them and compiles each to native code. A visual script graph can
     /// then use those operators at runtime on platforms that cannot generate code on the fly.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The attribute on each method, as well as on the class, keeps the method itself from

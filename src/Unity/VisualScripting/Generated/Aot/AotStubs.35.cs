@@ -11,8 +11,7 @@ namespace Unity.VisualScripting.Generated.Aot
 	/// build then has native code for both. The attribute on the class and on every method keeps
 	/// the code stripper from removing members that nothing references by name.
 	/// </summary>
-	[Preserve]
-	public class AotStubs
+	public partial class AotStubs
 	{
 		/// <summary>
 		/// Equality stub for the type named in the method. The operator belongs to

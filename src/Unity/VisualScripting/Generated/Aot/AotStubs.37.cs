@@ -14,8 +14,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// invoker code it names is referenced in the build and survives managed code stripping. The
     /// class-level attribute keeps the type itself.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Each stub carries its own attribute because keeping the class does not by itself keep

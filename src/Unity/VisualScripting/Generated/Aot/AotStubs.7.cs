@@ -15,8 +15,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// [Preserve] on the class and on every method keeps them anyway, so it has to stay on each new
     /// stub.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Under this prefix only inequality is stubbed in this class, with no bool conversion or

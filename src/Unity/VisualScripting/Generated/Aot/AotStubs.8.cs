@@ -6,8 +6,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// code references, so the stubs do their job without ever being called. The Preserve attribute
     /// on the class stops managed code stripping from removing the class itself.
     /// </summary>
-    [UnityEngine.Scripting.Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// Method names follow the pattern component name, then the CLR special name of the

@@ -10,8 +10,7 @@ namespace Unity.VisualScripting.Generated.Aot
     /// would otherwise reach code that was never generated for that build. Nothing calls these
     /// methods at run time, and their results are discarded.
     /// </summary>
-    [Preserve]
-    public class AotStubs
+    public partial class AotStubs
     {
         /// <summary>
         /// The bool conversion is Unity's object check, so it is false both for a null reference
