@@ -28,11 +28,7 @@ namespace UnityEngine
 
         public Vector3(float x, float y, float z) { this.x = x; this.y = y; this.z = z; }
 
-        public Vector3(float x, float y) : this(x, y, 0) { }
-
         public static Vector3 zero { get { return new Vector3(0, 0, 0); } }
-
-        public static Vector3 forward { get { return new Vector3(0, 0, 1); } }
 
         public float magnitude { get { return (float)Math.Sqrt(x * x + y * y + z * z); } }
 
@@ -55,8 +51,6 @@ namespace UnityEngine
         public override int GetHashCode() { return (x, y, z).GetHashCode(); }
 
         public static float Distance(Vector3 a, Vector3 b) { return (a - b).magnitude; }
-
-        public static float Dot(Vector3 a, Vector3 b) { return a.x * b.x + a.y * b.y + a.z * b.z; }
 
         public override string ToString() { return $"({x:F2}, {y:F2}, {z:F2})"; }
     }
@@ -107,8 +101,7 @@ namespace UnityEngine
     {
         public static float Max(float a, float b) { return Math.Max(a, b); }
 
-        public static float Clamp01(float value) { return Math.Clamp(value, 0f, 1f); }
-
-        public static float Lerp(float a, float b, float t) { return a + (b - a) * Clamp01(t); }
+        /// <summary>t is clamped to [0, 1].</summary>
+        public static float Lerp(float a, float b, float t) { return a + (b - a) * Math.Clamp(t, 0f, 1f); }
     }
 }
