@@ -255,23 +255,18 @@ public class DemoScene
     }
 
     /// <summary>Sets a field, private [SerializeField] ones included, as the scene file does.</summary>
-    public static void Set(object target, string field, object value)
+    public static void Set(object target, string field, object value) { Field(target, field).SetValue(target, value); }
+
+    public static T Get<T>(object target, string field) { return (T)Field(target, field).GetValue(target); }
+
+    static FieldInfo Field(object target, string field)
     {
         for (System.Type t = target.GetType(); t != null; t = t.BaseType)
         {
             FieldInfo f = t.GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic);
-            if (f != null)
-            {
-                f.SetValue(target, value);
-                return;
-            }
+            if (f != null) return f;
         }
         throw new System.MissingFieldException(target.GetType().Name, field);
-    }
-
-    public static T Get<T>(object target, string field)
-    {
-        return (T)target.GetType().GetField(field, BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic).GetValue(target);
     }
 
     public void Frame() { Host.Step(FrameTime); }

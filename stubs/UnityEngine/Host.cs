@@ -24,7 +24,6 @@ namespace UnityEngine
         public static void Reset()
         {
             foreach (GameObject g in s_Objects.ToList()) Destroy(g);
-            s_Objects.Clear();
             s_Coroutines.Clear();
             s_Doomed.Clear();
             s_Held.Clear();
@@ -42,7 +41,7 @@ namespace UnityEngine
             Time.frameCount++;
             Time.deltaTime = deltaTime;
             Time.s_Time += deltaTime;
-            List<MonoBehaviour> running = Live().SelectMany(g => g.m_Components).OfType<MonoBehaviour>().ToList();
+            List<MonoBehaviour> running = LiveComponents<MonoBehaviour>().ToList();
             foreach (MonoBehaviour mb in running.Where(m => !m.m_Started))
             {
                 if (!Runs(mb)) continue;
@@ -80,6 +79,12 @@ namespace UnityEngine
         internal static IEnumerable<GameObject> Live()
         {
             return s_Objects.Where(g => !g.m_Destroyed && g.activeInHierarchy).ToList();
+        }
+
+        /// <summary>The components of type T on the live, active objects.</summary>
+        internal static IEnumerable<T> LiveComponents<T>()
+        {
+            return Live().SelectMany(g => g.m_Components).OfType<T>();
         }
 
         static bool Runs(MonoBehaviour mb)

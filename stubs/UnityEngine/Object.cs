@@ -52,7 +52,7 @@ namespace UnityEngine
 
         public static T FindObjectOfType<T>() where T : Object
         {
-            return Host.Live().SelectMany(g => g.m_Components).OfType<T>().FirstOrDefault();
+            return Host.LiveComponents<T>().FirstOrDefault();
         }
 
         static T Pick<T>(T original, GameObject clone) where T : Object

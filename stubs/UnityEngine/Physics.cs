@@ -1,7 +1,6 @@
 // Stand-in for Unity's physics: colliders, which the host names in the trigger messages it sends,
 // the Collision it hands OnCollisionEnter, and ray casts against box colliders.
 using System;
-using System.Collections.Generic;
 using System.Linq;
 
 namespace UnityEngine
@@ -51,8 +50,7 @@ namespace UnityEngine
         /// <summary>A hit for each enabled box collider on an active object that the ray crosses.</summary>
         public static RaycastHit[] RaycastAll(Ray ray)
         {
-            IEnumerable<BoxCollider> boxes = Host.Live().SelectMany(g => g.m_Components).OfType<BoxCollider>();
-            return boxes.Where(b => b.enabled && b.Raycast(ray)).Select(b => new RaycastHit { collider = b }).ToArray();
+            return Host.LiveComponents<BoxCollider>().Where(b => b.enabled && b.Raycast(ray)).Select(b => new RaycastHit { collider = b }).ToArray();
         }
     }
 
