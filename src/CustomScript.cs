@@ -10,7 +10,7 @@ public class CustomScript : MonoBehaviour
 
     private void Awake() {
         // Falls back to a scene object named DialogueText when none is assigned.
-        if (m_DialogueText is null)
+        if (m_DialogueText == null)
             m_DialogueText = GameObject.Find("DialogueText").GetComponent<TextMeshProUGUI>();
     }
 
