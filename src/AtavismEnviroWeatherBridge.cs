@@ -68,7 +68,7 @@ public class AtavismEnviroWeatherBridge : MonoBehaviour
 
             // Index 5 holds the weather name. Enviro only changes when that name differs from the
             // last one received.
-            string serverWeather = (string)eData.eventArgs[5];
+            string serverWeather = eData.eventArgs[5];
             
             if (currentWeather != serverWeather)
             {
